@@ -80,12 +80,6 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.VariableDescription
         /// <summary>
         /// Returns/Sets user-readable name of the IVariableDescriptorGroup.
         /// </summary>
-        new string ReadableName
-        {
-            // IVariableDescriptorHierarchy declares no name, so groups get their own settable
-            // ReadableName here.
-            set;
-            get;
-        }
+        string ReadableName { set; get; }
     }
 }

@@ -22,13 +22,13 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.Build.OperatingSystem
         /// </summary>
         /// <param name="otherObject">The object to compare this object with.</param>
         /// <returns>True if the specified object is equal to the current object; otherwise, false.</returns>
-        new bool Equals( Object otherObject );
+        bool Equals( Object otherObject );
 
         /// <summary>
         /// Serves as a hash function for a particular type, suitable for use in hashing algorithms and data structures like a hash table.
         /// </summary>
         /// <returns>Hash-code of this object.</returns>
-	    new int GetHashCode();
+        int GetHashCode();
     }
 
 }
