@@ -44,25 +44,14 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.Topology
         /// </summary>
         /// <param name="name">Name to search for.</param>
         /// <returns>The requested item or null if collection doesn't contain an item with the given name.</returns>
-        TTopologyItem this[string name]
-        {
-            // A missing name yields null rather than an exception, so check the result before use.
-            // Item names have a setter on ITopologyInformationObject, so a name may not stay
-            // stable.
-            get;
-        }
+        TTopologyItem this[string name] { get; }
 
         /// <summary>
         /// Returns the target topology information transmission item from the collection with the given id.
         /// </summary>
         /// <param name="id">Id to search for.</param>
         /// <returns>The requested item or null if collection doesn't contain an item with the given id.</returns>
-        TTopologyItem this[Guid id]
-        {
-            // Prefer this lookup when an item must be found again later. Id has no setter on
-            // ITopologyInformationObject, so it stays fixed, and a missing id also returns null.
-            get;
-        }
+        TTopologyItem this[Guid id] { get; }
     }
 
 }

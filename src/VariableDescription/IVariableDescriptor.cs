@@ -26,29 +26,17 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.VariableDescription
         /// <summary>
         /// Returns the element's data-type.
         /// </summary>
-        BaseType DataType
-        {
-            // This property has no setter, unlike the name, description and access flag above. The
-            // type is therefore fixed through this interface.
-            get;
-        }
+        BaseType DataType { get; }
 
         /// <summary>
         /// Returns the element's array-size.
         /// </summary>
-        uint ArraySize
-        {
-            get;
-        }
+        uint ArraySize { get; }
 
         /// <summary>
         /// Returns the symbol name to access the variable data.
         /// </summary>
-        string SymbolName
-        {
-            // Offsets in Offset are measured from the start of the memory this symbol names.
-            get;
-        }
+        string SymbolName { get; }
 
         /// <summary>
         /// If true, indicates that the entire element should be represented as a blob, so sub-elements of this element are not shown.
@@ -59,12 +47,7 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.VariableDescription
         /// <summary>
         /// Returns the list of offsets for this variable.
         /// </summary>
-        IList<IOffsetItem> Offset
-        {
-            // The list reference cannot be replaced, but IList is mutable, so entries are edited
-            // in place.
-            get;
-        }
+        IList<IOffsetItem> Offset { get; }
 
         /// <summary>
         /// Returns the <see cref="IScaling"/> that is used on the variable.
