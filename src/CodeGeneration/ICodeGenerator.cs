@@ -54,7 +54,7 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.CodeGeneration
         void Reset();
 
         /// <summary>
-        /// Starts a code generation process for the given code generator. As soon as the process has succeeded or failed (via throwing a <see cref="GenerationException"/>), 
+        /// Starts a code generation process for the given code generator. As soon as the process has succeeded or failed (via throwing a <see cref="Exceptions.CodeGenerationException"/>), 
         /// the caller will be informed and notified about the final results via the <see cref="CodeGeneratorNotificationEvent"/>, which is also raised during the operation.
         /// </summary>
         /// <param name="platform">Defines the target platform the code generator has to create code for.</param>

@@ -13,12 +13,12 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.Topology
         IBusTopology ConnectedBus { get; }
 
         /// <summary>
-        /// Returns a collection of buses transmitted by the current bus connector.
+        /// Returns a collection of messages transmitted by the current bus connector.
         /// </summary>
         IBusTopologyInformationCollection<ITransmittedBusMessageTopology> TransmittedMessages { get; }
 
         /// <summary>
-        /// Returns a collection of buses received by the current bus connector.
+        /// Returns a collection of messages received by the current bus connector.
         /// </summary>
         ICollection<IBusMessageTopology> ReceivedMessages { get; }
 

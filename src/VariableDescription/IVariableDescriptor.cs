@@ -9,7 +9,7 @@ namespace torneTec.Veos.Common.Libraries.BuilderTypes.VariableDescription
     public interface IVariableDescriptor
     {
         /// <summary>
-        /// Returns/Sets a user-readable name of the IVariableDescriptorGroup.
+        /// Returns/Sets a user-readable name of the IVariableDescriptor.
         /// </summary>
         string ReadableName { set; get; }
 
